@@ -1,0 +1,28 @@
+#region Project specific using statements
+using System.Windows.Forms;
+using System.Threading;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+
+#endregion
+
+internal class Module
+{
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig),
+    SuppressUnmanagedCodeSecurity]
+    extern public static uint _WinMainCRTStartup
+        ();
+
+    public unsafe static int WinMain(HINSTANCE__ *hInstance,
+                                     HINSTANCE__ *hPrevInstance,
+                                     sbyte *lpCmdLine, int nCmdShow)
+    {
+        Thread.CurrentThread.ApartmentState = ApartmentState.STA;
+
+        Application.EnableVisualStyles();
+        Application.Run(new BezierCurves.Form1());
+        
+        return 0;
+    }
+}
