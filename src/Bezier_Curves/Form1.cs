@@ -10,9 +10,9 @@ namespace BezierCurves
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		static int sizeOfcell;
-		static int deltaOfcell;
-		static float pensSize;
+		static int sizeOfcell = 15;
+		static int deltaOfcell = 15;
+		static float pensSize = 1;
 		static int rowInput = 33;
 		static int colInput = 33;
         static int error = 3;
@@ -237,6 +237,14 @@ namespace BezierCurves
             Point pt = new Point(x, y);
             return pt;
         }
+
+		private string DisplayCoordinates(int x, int y)
+		{
+			coordnates.Length = 0;
+			coordnates.AppendFormat("({0}, {1})", x, y);
+			return coordnates.ToString();
+		}
+
 		private void Form1_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
             DrawGrid(e);
@@ -346,5 +354,28 @@ namespace BezierCurves
 		{
 			PenSizeDialog();		
 		}		
+
+		private void CellSizeDialog()
+		{
+			SizeDialog dialog = new SizeDialog("Cell Size", sizeOfcell);
+			if (dialog.ShowDialog(this) == DialogResult.OK)
+			{
+				sizeOfcell = (int)dialog.Value;
+				deltaOfcell = sizeOfcell;
+				ResizeForm(deltaOfcell);
+			}
+			dialog.Dispose();
+		}
+
+		private void PenSizeDialog()
+		{
+			SizeDialog dialog = new SizeDialog("Pen Size", (decimal)pensSize);
+			if (dialog.ShowDialog(this) == DialogResult.OK)
+			{
+				pensSize = (float)dialog.Value;
+				Invalidate();
+			}
+			dialog.Dispose();
+		}
 	}
 }

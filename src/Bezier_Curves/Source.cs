@@ -7,6 +7,10 @@ using System.Security;
 
 #endregion
 
+internal struct HINSTANCE__
+{
+}
+
 internal class Module
 {
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig),
@@ -14,12 +18,16 @@ internal class Module
     extern public static uint _WinMainCRTStartup
         ();
 
+    [System.STAThread]
+    public unsafe static int Main()
+    {
+        return WinMain(null, null, null, 0);
+    }
+
     public unsafe static int WinMain(HINSTANCE__ *hInstance,
                                      HINSTANCE__ *hPrevInstance,
                                      sbyte *lpCmdLine, int nCmdShow)
     {
-        Thread.CurrentThread.ApartmentState = ApartmentState.STA;
-
         Application.EnableVisualStyles();
         Application.Run(new BezierCurves.Form1());
         
