@@ -14,19 +14,16 @@ namespace BezierCurves
 		public SizeDialog(string caption, decimal size)
 		{
 			numericUpDown1 = new NumericUpDown();
-			numericUpDown1.Name = "numericUpDown1";
 			numericUpDown1.Location = new System.Drawing.Point(12, 12);
 			numericUpDown1.Minimum = 1;
 			numericUpDown1.Value = size;
 
 			btnOK = new Button();
-			btnOK.Name = "btnOK";
 			btnOK.Text = "OK";
 			btnOK.Location = new System.Drawing.Point(12, 44);
 			btnOK.DialogResult = DialogResult.OK;
 
 			btnCancel = new Button();
-			btnCancel.Name = "btnCancel";
 			btnCancel.Text = "Cancel";
 			btnCancel.Location = new System.Drawing.Point(93, 44);
 			btnCancel.DialogResult = DialogResult.Cancel;
