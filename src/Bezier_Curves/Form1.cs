@@ -16,7 +16,7 @@ namespace BezierCurves
 		static int rowInput = 33;
 		static int colInput = 33;
         static int error = 3;
-        static StringBuilder coordnates = new StringBuilder();
+        static StringBuilder coordinates = new StringBuilder();
 
         Point mouseLocation = new Point();
         bool movingControlPoint;
@@ -240,9 +240,9 @@ namespace BezierCurves
 
 		private string DisplayCoordinates(int x, int y)
 		{
-			coordnates.Length = 0;
-			coordnates.AppendFormat("({0}, {1})", x, y);
-			return coordnates.ToString();
+			coordinates.Length = 0;
+			coordinates.AppendFormat("({0}, {1})", x, y);
+			return coordinates.ToString();
 		}
 
 		private void Form1_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
