@@ -21,9 +21,9 @@ namespace BezierCurves
         Point mouseLocation = new Point();
         bool movingControlPoint;
         bool controlPoint1;
-        bool controlpoint2;
-        bool controlpoint3;
-        bool controlpoint4;
+        bool controlPoint2;
+        bool controlPoint3;
+        bool controlPoint4;
 
 		private System.ComponentModel.Container components = null;
 		private System.Windows.Forms.TrackBar trackBar1;
@@ -203,19 +203,19 @@ namespace BezierCurves
                         }
                         else
                         {
-                            controlpoint4 = true;
+                            controlPoint4 = true;
                             return true;
                         }
                     }
                     else
                     {
-                        controlpoint3 = true;
+                        controlPoint3 = true;
                         return true;
                     }
                 }
                 else
                 {
-                    controlpoint2 = true;
+                    controlPoint2 = true;
                     return true;
                 }
             }
@@ -309,14 +309,14 @@ namespace BezierCurves
                         Invalidate();
                         lblControlPoint1.Text = DisplayCoordinates(trackBar1.Value, trackBar2.Value);
                     }
-                    else if (controlpoint2 == true)
+                    else if (controlPoint2 == true)
                     {
                         trackBar3.Value = e.X;
                         trackBar4.Value = e.Y;
                         Invalidate();
                         lblControlPoint2.Text = DisplayCoordinates(trackBar3.Value, trackBar4.Value);
                     }
-                    else if (controlpoint3 == true)
+                    else if (controlPoint3 == true)
                     {
                         
                         trackBar5.Value = e.X;
@@ -324,7 +324,7 @@ namespace BezierCurves
                         Invalidate();
                         lblControlPoint3.Text = DisplayCoordinates(trackBar5.Value, trackBar6.Value);
                     }
-                    else if (controlpoint4 == true)
+                    else if (controlPoint4 == true)
                     {
                         trackBar7.Value = e.X;
                         trackBar8.Value = e.Y;
@@ -340,9 +340,9 @@ namespace BezierCurves
 		{
             movingControlPoint = false;
             controlPoint1 = false;
-            controlpoint2 = false;
-            controlpoint3 = false;
-            controlpoint4 = false;
+            controlPoint2 = false;
+            controlPoint3 = false;
+            controlPoint4 = false;
 		}
 
 		private void menuItem1_Click(object sender, System.EventArgs e)
