@@ -1,6 +1,5 @@
 #region Project specific using statements
 using System.Windows.Forms;
-using System.Threading;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
