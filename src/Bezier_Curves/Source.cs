@@ -10,7 +10,7 @@ internal struct HINSTANCE__
 {
 }
 
-internal class Module
+internal class Program
 {
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig),
     SuppressUnmanagedCodeSecurity]
