@@ -130,10 +130,7 @@ namespace BezierCurves
 		private void ResizeForm(int deltaOfCell)
 		{
 			//Resize the cells of the form
-			Size newSize = new Size();
-			newSize.Width = colInput * sizeOfcell + 150;
-			newSize.Height = sizeOfcell * rowInput + deltaOfcell;
-			ClientSize = newSize;
+			ClientSize = new Size(colInput * sizeOfcell + 150, sizeOfcell * rowInput + deltaOfcell);
 			Invalidate();
 
             // Resetting the values for the trackers
@@ -234,8 +231,7 @@ namespace BezierCurves
             int y = FindMax(trackBar2.Value, trackBar4.Value);
             y = FindMax(trackBar6.Value, y);
             y = FindMax(trackBar8.Value, y);
-            Point pt = new Point(x, y);
-            return pt;
+            return new Point(x, y);
         }
 
 		private string DisplayCoordinates(int x, int y)
